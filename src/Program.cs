@@ -31,13 +31,13 @@ namespace RenneBex
                 Console.WriteLine("{0}\t{1}\t{2}", x0, y0, dy);
                 for (i = 0; i < 1000; i++)          //Метод Евлера для функції у
                 {
-                    // Prints the values of the next step before the state is replaced.
-                    Console.WriteLine("{0}\t{1}\t{2}", x0 + h * y0, y0 + h * dy, func(x0) - func(x0) - f * f * x0 - 2 * dx * y0);
-                    // xn, yn and dyd are all computed from the old x0 and y0, so the three
+                    // xn and yn are computed from the old x0 and y0, and dyd from xn and yn, so the three
                     // assignments below must stay after them.
                     xn = x0 + h * y0;
                     yn = y0 + h * dy;
-                    dyd = func(x0) - func(x0) - f * f * x0 - 2 * dx * y0;
+                    dyd = func(xn) - f * f * xn - 2 * dx * yn;
+                    // Prints the values of the next step before the state is replaced.
+                    Console.WriteLine("{0}\t{1}\t{2}", xn, yn, dyd);
                     x0 = xn;        //Отримати корені і і+1
                     y0 = yn;
                     dy = dyd;
