@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the program once, then runs it as a user does: one test a job.
+# Builds the program once, then runs it as a user does.
 set -u
 cd "$(dirname "$0")/.."
 export LC_ALL=C.UTF-8
@@ -19,9 +19,9 @@ check() # name, expected, actual
 }
 
 out=$($program 1 0)
-check "J1: 1 0 prints 1001 rows, row 3 the Euler row" \
+check "1 0 prints 1001 rows, row 3 the Euler row" \
     $'1001\n0.9999\t-0.2\t-99.99' "$(printf '%s\n' "$out" | wc -l; printf '%s\n' "$out" | sed -n 3p)"
-check "J2: no arguments print the error line" \
+check "no arguments print the error line" \
     ' ФАТАЛ ЕРРОР : Де два параметри???' "$($program)"
 
 echo "$passed passed, $failed failed"
